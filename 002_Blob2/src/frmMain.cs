@@ -398,6 +398,7 @@ namespace Blob2
 			this.txtBinLevel.Text = "128";
 			this.txtBinLevel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtBinLevel.TextChanged += new System.EventHandler(this.txtBinLevel_TextChanged);
+			this.txtBinLevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBinLevel_KeyPress);
 			// 
 			// cmbColor
 			// 
@@ -492,6 +493,7 @@ namespace Blob2
 			this.txtAngle.TabIndex = 5;
 			this.txtAngle.Text = "0";
 			this.txtAngle.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtAngle.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAngle_KeyPress);
 			// 
 			// label4
 			// 
@@ -510,6 +512,7 @@ namespace Blob2
 			this.txtMaxSize.TabIndex = 3;
 			this.txtMaxSize.Text = "245760";
 			this.txtMaxSize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtMaxSize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaxSize_KeyPress);
 			// 
 			// label3
 			// 
@@ -529,6 +532,7 @@ namespace Blob2
 			this.txtMinSize.TabIndex = 1;
 			this.txtMinSize.Text = "5";
 			this.txtMinSize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtMinSize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMinSize_KeyPress);
 			// 
 			// label2
 			// 

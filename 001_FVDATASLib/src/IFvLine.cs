@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FVDATASLib
+{
+    /// <summary>
+    /// A plain interface, as the code gives no interface id for it. It carries the one member that
+    /// FvLineClass implements.
+    /// </summary>
+    [TypeLibType((short)0x1040)]
+    public interface IFvLine
+    {
+        [DispId(100)]
+        void GetDataIF(out int lpIF);
+    }
+}
