@@ -12,6 +12,12 @@ namespace AxFvxStubs
 	{
 		private int m_ErrCode;
 
+		/// <summary>Like the library's controls, these have no window at run time.</summary>
+		public AxFvxControl()
+		{
+			Visible = false;
+		}
+
 		/// <summary>The designer sets it from frmMain's resx; nothing is kept in it.</summary>
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public AxHost.State OcxState { get; set; }

@@ -18,6 +18,7 @@ namespace AxFVXCOMDISPLAYEXLib
 
 		public AxFvxDisplayEx()
 		{
+			Visible = true;
 			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
 		}
 

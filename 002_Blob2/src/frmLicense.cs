@@ -36,6 +36,7 @@ namespace Blob2
 			this.txtLicense.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.txtLicense.Size = new System.Drawing.Size(400, 180);
 			this.txtLicense.TabIndex = 0;
+			this.txtLicense.TabStop = false;
 			this.txtLicense.Text = "使用許諾契約\r\n\r\n本プログラムをご使用になる前に、使用許諾契約の内容をお読みください。\r\n" +
 				"本プログラムを使用するには、使用許諾契約に同意していただく必要があります。\r\n\r\n" +
 				"同意される場合は「同意する」を、同意されない場合は「同意しない」を押してください。";
