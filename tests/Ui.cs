@@ -82,6 +82,21 @@ namespace Blob2.Tests
 
 	static class Ui
 	{
+		public static void OnNewThread(Action action)
+		{
+			Exception error = null;
+			Thread thread = new Thread(() =>
+			{
+				try { action(); }
+				catch (Exception e) { error = e; }
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			if (error != null)
+				throw new TargetInvocationException(error);
+		}
+
 		public static T Get<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
@@ -117,6 +132,50 @@ namespace Blob2.Tests
 				((CheckBox)f.Controls.Find("chkNotUseCamera", true)[0]).Checked = true;
 				Modals.Click("btnOK")(f);
 			});
+		}
+
+		/// <summary>Starts with the licence accepted and a camera whose picture is the given BMP.</summary>
+		public static frmMain StartWithCamera(string picture, out Modals modals)
+		{
+			string conf = TempPath("camera.conf");
+			File.WriteAllText(conf, Path.GetFileName(picture) + "\n");
+			return Start(out modals, Modals.Click("btnAgree"), Modals.Fill("txtVideoConfFilePath", conf));
+		}
+
+		/// <summary>画像ファイル読込 with path chosen in the file dialog (set, then cancelled, as
+		/// Mono keeps the name); answers follow the file dialog.</summary>
+		public static Modals LoadImage(frmMain main, string path, params Action<Form>[] answers)
+		{
+			Get<OpenFileDialog>(main, "openFileDialog1").FileName = path;
+			Action<Form>[] all = new Action<Form>[answers.Length + 1];
+			all[0] = Modals.Close(DialogResult.Cancel);
+			answers.CopyTo(all, 1);
+			return Call(main, "btnLoadImage_Click", all);
+		}
+
+		/// <summary>実行: returns the rows of frmBlobResult's list, or null when it didn't open;
+		/// the message boxes' texts land in messages.</summary>
+		public static List<string[]> Execute(frmMain main, out List<string> messages)
+		{
+			List<string[]> rows = null;
+			Modals modals = Call(main, "btnExecute_Click", f =>
+			{
+				ListView list = f.Controls.Find("lvwResult", true).Length > 0 ? (ListView)f.Controls.Find("lvwResult", true)[0] : null;
+				if (list != null)
+				{
+					rows = new List<string[]>();
+					foreach (ListViewItem item in list.Items)
+					{
+						string[] row = new string[item.SubItems.Count];
+						for (int i = 0; i < row.Length; i++)
+							row[i] = item.SubItems[i].Text;
+						rows.Add(row);
+					}
+				}
+				f.DialogResult = DialogResult.Cancel;
+			});
+			messages = modals.Texts;
+			return rows;
 		}
 
 		public static string TempPath(string name)
