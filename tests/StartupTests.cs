@@ -40,20 +40,27 @@ namespace Blob2.Tests
 			Assert.Equal(AxFvxVideo.ERR_NOT_OPEN, GrabError(main));
 		}
 
+		static void Decline()
+		{
+			string answer = (string)AppDomain.CurrentDomain.GetData("answer");
+			Modals modals;
+			frmMain main = Ui.Start(out modals, answer == "close" ? (Action<Form>)(f => f.Close()) : Modals.Click(answer));
+			AppDomain.CurrentDomain.SetData("result", modals.Texts.Count + " " + main.IsDisposed + " " + GrabError(main));
+		}
+
 		[Theory]
 		[InlineData("btnDisagree")]
 		[InlineData("close")]
 		public void DecliningTheLicenceEndsTheProgram(string answer)
 		{
-			// Application.Exit leaves a quit message in the thread's queue, so this runs on its own.
-			Ui.OnNewThread(() =>
-			{
-				Modals modals;
-				frmMain main = Ui.Start(out modals, answer == "close" ? (Action<Form>)(f => f.Close()) : Modals.Click(answer));
-				Assert.Single(modals.Texts);
-				Assert.True(main.IsDisposed);
-				Assert.Equal(AxFvxVideo.ERR_NOT_OPEN, GrabError(main));
-			});
+			// Application.Exit leaves its mark on the UI of the whole application domain, so this
+			// runs in one of its own.
+			AppDomain domain = AppDomain.CreateDomain("decline", null, AppDomain.CurrentDomain.SetupInformation);
+			domain.SetData("answer", answer);
+			domain.DoCallBack(Decline);
+			// One dialog (the licence), the program ended, and the camera never opened.
+			Assert.Equal("1 True " + AxFvxVideo.ERR_NOT_OPEN, domain.GetData("result"));
+			AppDomain.Unload(domain);
 		}
 
 		[Theory]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +18,7 @@ namespace Blob2.Tests
 		public readonly List<string> Texts = new List<string>();
 		private readonly Queue<Action<Form>> m_Answers;
 		private readonly HashSet<Form> m_Done = new HashSet<Form>();
+		private Form m_Seen;
 		private readonly System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer { Interval = 50 };
 
 		public Modals(params Action<Form>[] answers)
@@ -31,8 +31,12 @@ namespace Blob2.Tests
 				if (Application.OpenForms.Count == 0)
 					return;
 				Form form = Application.OpenForms[Application.OpenForms.Count - 1];
-				if (m_Done.Contains(form) || !form.Visible)
+				// A form is answered on the second tick that finds it shown, once its dialog loop runs.
+				if (m_Done.Contains(form) || !form.Visible || m_Seen != form)
+				{
+					m_Seen = form;
 					return;
+				}
 				m_Done.Add(form);
 				Texts.Add(Text(form));
 				if (m_Answers.Count > 0)
@@ -82,21 +86,6 @@ namespace Blob2.Tests
 
 	static class Ui
 	{
-		public static void OnNewThread(Action action)
-		{
-			Exception error = null;
-			Thread thread = new Thread(() =>
-			{
-				try { action(); }
-				catch (Exception e) { error = e; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			if (error != null)
-				throw new TargetInvocationException(error);
-		}
-
 		public static T Get<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
