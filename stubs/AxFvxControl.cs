@@ -18,7 +18,7 @@ namespace AxFvxStubs
 			Visible = false;
 		}
 
-		/// <summary>The designer sets it from frmMain's resx; nothing is kept in it.</summary>
+		/// <summary>The designer sets it from frmMain's resx (null there); no control reads it.</summary>
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public AxHost.State OcxState { get; set; }
 
