@@ -97,8 +97,7 @@ namespace Blob2.Tests
 		public void NotUsingTheCameraOpensNoDevice()
 		{
 			string picture = Ui.Bmp("camera.bmp", 512, 480, 8, (x, y) => 200);
-			string conf = Ui.TempPath("camera.conf");
-			File.WriteAllText(conf, Path.GetFileName(picture) + "\n");
+			string conf = Ui.CameraConf(picture);
 			Modals modals;
 			frmMain main = Ui.Start(out modals, Modals.Click("btnAgree"), f =>
 			{

@@ -126,9 +126,15 @@ namespace Blob2.Tests
 		/// <summary>Starts with the licence accepted and a camera whose picture is the given BMP.</summary>
 		public static frmMain StartWithCamera(string picture, out Modals modals)
 		{
+			return Start(out modals, Modals.Click("btnAgree"), Modals.Fill("txtVideoConfFilePath", CameraConf(picture)));
+		}
+
+		/// <summary>Writes the camera's configuration file naming picture; returns its path.</summary>
+		public static string CameraConf(string picture)
+		{
 			string conf = TempPath("camera.conf");
 			File.WriteAllText(conf, Path.GetFileName(picture) + "\n");
-			return Start(out modals, Modals.Click("btnAgree"), Modals.Fill("txtVideoConfFilePath", conf));
+			return conf;
 		}
 
 		/// <summary>画像ファイル読込 with path chosen in the file dialog (set, then cancelled, as
@@ -149,8 +155,7 @@ namespace Blob2.Tests
 			List<string[]> rows = null;
 			Modals modals = Call(main, "btnExecute_Click", f =>
 			{
-				ListView list = f.Controls.Find("lvwResult", true).Length > 0 ? (ListView)f.Controls.Find("lvwResult", true)[0] : null;
-				if (list != null)
+				foreach (ListView list in f.Controls.Find("lvwResult", true))
 				{
 					rows = new List<string[]>();
 					foreach (ListViewItem item in list.Items)
