@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace FVDATASLib
 {
     /// <summary>
-    /// The members it uses from IFvCircleGroup are declared again here because the runtime lays out
+    /// The members of IFvCircleGroup are declared again here because the runtime lays out
     /// this vtable only from what is declared here, in this order.
     /// </summary>
     [DefaultMember("Item2")]
@@ -25,6 +25,8 @@ namespace FVDATASLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(2)]
         void Add([In, MarshalAs(UnmanagedType.Interface)] FvCircle pCircle, [MarshalAs(UnmanagedType.I4), In, Optional, DefaultParameterValue(-1)] int Index);
+        [DispId(3)]
+        int Count { [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Clear([In, MarshalAs(UnmanagedType.I4), Optional, DefaultParameterValue(-1)] int Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
