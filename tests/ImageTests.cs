@@ -91,9 +91,11 @@ namespace Blob2.Tests
 			string path = Ui.TempPath("saved.bmp");
 			File.Delete(path);
 			Ui.Get<SaveFileDialog>(main, "saveFileDialog1").FileName = path;
-			Assert.Single(Ui.Call(main, "btnSaveImage_Click", Modals.Close(DialogResult.Cancel)).Texts);
+			Assert.Single(Ui.Call(main, "btnSaveImage_Click", Modals.Fill()).Texts);
 
 			Ui.LoadImage(main, Ui.Bmp("gray.bmp", 512, 480, 8, (x, y) => 0));
+			// A cancelled save dialog writes nothing, though it still holds the last name.
+			Ui.Call(main, "btnSaveImage_Click", Modals.Close(DialogResult.Cancel));
 			Ui.LoadImage(main, path);
 			Assert.Equal(saved, Image("axFvxImageGray").Pixels);
 			main.Close();
@@ -104,7 +106,7 @@ namespace Blob2.Tests
 		{
 			main = Ui.StartWithoutCamera();
 			Ui.Get<SaveFileDialog>(main, "saveFileDialog1").FileName = Ui.TempPath("no/such/folder/saved.bmp");
-			Modals modals = Ui.Call(main, "btnSaveImage_Click", Modals.Close(DialogResult.Cancel), Modals.Close(DialogResult.OK));
+			Modals modals = Ui.Call(main, "btnSaveImage_Click", Modals.Fill(), Modals.Close(DialogResult.OK));
 			Assert.Equal("保存に失敗しました。　ErrCode= 2002", modals.Texts[1]);
 			main.Close();
 		}

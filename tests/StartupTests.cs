@@ -87,10 +87,9 @@ namespace Blob2.Tests
 			Ui.LoadImage(main, Ui.Bmp("file.bmp", 512, 480, 8, (x, y) => 255));
 			Assert.Equal(1, Ui.Get<AxFvxImage>(main, "axFvxImageBin").Pixels[0]);
 
-			// CloseDevice only follows a camera that opened and grabbed; after a failed grab the
-			// device is left as it was.
+			// A device that opened but failed its first grab is closed again.
 			main.Close();
-			Assert.Equal(choice == "unreadable.bmp" ? AxFvxVideo.ERR_GRAB : AxFvxVideo.ERR_NOT_OPEN, GrabError(main));
+			Assert.Equal(AxFvxVideo.ERR_NOT_OPEN, GrabError(main));
 		}
 
 		[Fact]

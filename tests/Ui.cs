@@ -137,13 +137,13 @@ namespace Blob2.Tests
 			return conf;
 		}
 
-		/// <summary>画像ファイル読込 with path chosen in the file dialog (set, then cancelled, as
-		/// Mono keeps the name); answers follow the file dialog.</summary>
+		/// <summary>画像ファイル読込 with path chosen in the file dialog (set, then accepted, as
+		/// Mono shows the name set before); answers follow the file dialog.</summary>
 		public static Modals LoadImage(frmMain main, string path, params Action<Form>[] answers)
 		{
 			Get<OpenFileDialog>(main, "openFileDialog1").FileName = path;
 			Action<Form>[] all = new Action<Form>[answers.Length + 1];
-			all[0] = Modals.Close(DialogResult.Cancel);
+			all[0] = Modals.Fill();
 			answers.CopyTo(all, 1);
 			return Call(main, "btnLoadImage_Click", all);
 		}

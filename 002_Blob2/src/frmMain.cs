@@ -876,6 +876,7 @@ namespace Blob2
 				frmblob.m_MaxBlobNo= MaxBlobNo - 1;
 				frmblob.Owner= this;
 				frmblob.ShowDialog();
+				frmblob.Dispose();
 
 			}
 		}
@@ -1031,8 +1032,9 @@ namespace Blob2
 					{
 						this.axFvxVideo1.GetErrReport(ref errCode);
 						MessageBox.Show("ビデオの取込に失敗しました｡ ErrCode= " + errCode.ToString() + "\r\n" +"画像ファイルのみの利用になります。");
-						// This leaves the same state as a failed OpenDevice: Grab stays disabled
-						// and m_blnVideoOpened stays false.
+						// Closing the device leaves the same state as a failed OpenDevice: Grab stays
+						// disabled and m_blnVideoOpened stays false.
+						this.axFvxVideo1.CloseDevice();
 						return;
 					}
 					m_blnVideoOpened = true;
@@ -1090,7 +1092,10 @@ namespace Blob2
 			// default extension の生成
 			this.saveFileDialog1.DefaultExt ="*.bmp";
 			// ダイアログ表示
-			this.saveFileDialog1.ShowDialog();
+			if (this.saveFileDialog1.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 
 			// 保存先ファイルパスの取得
 			if (this.saveFileDialog1.FileName.Length > 0) 
@@ -1126,7 +1131,10 @@ namespace Blob2
 			// default extension
 			this.openFileDialog1.DefaultExt="*.bmp";
 			// ダイアログ表示
-			this.openFileDialog1.ShowDialog();
+			if (this.openFileDialog1.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 
 
 			int level;
