@@ -87,7 +87,7 @@ namespace Blob2.Tests
 			Ui.LoadImage(main, Ui.Bmp("file.bmp", 512, 480, 8, (x, y) => 255));
 			Assert.Equal(1, Ui.Get<AxFvxImage>(main, "axFvxImageBin").Pixels[0]);
 
-			// A device that opened but failed its first grab is closed again.
+			// A device that opened but failed its first grab was closed at once.
 			main.Close();
 			Assert.Equal(AxFvxVideo.ERR_NOT_OPEN, GrabError(main));
 		}
