@@ -777,10 +777,10 @@ namespace Blob2
 			// frmMain_Load (BLACK at 0, WHITE at 1) must follow the enum order.
 			this.axFvxBlob1.Color = (FVXCOMBLOBLib.COLOR_TYPE)this.cmbColor.SelectedIndex;
 
-			RadioButton radioButton = new RadioButton();
+			RadioButton radioButton;
 			foreach ( Control ctrl in groupBox3.Controls)
 			{		
-				if (ctrl.GetType() == radioButton.GetType() )
+				if (ctrl.GetType() == typeof(RadioButton) )
 				{
 					radioButton = (RadioButton)ctrl;
 						
@@ -800,20 +800,20 @@ namespace Blob2
 			}
 
 			// 計測範囲設定
-			this.axFvxBlob1.SetInspectArea((object)m_ExeRegion);
+			this.axFvxBlob1.SetInspectArea(m_ExeRegion);
 			// FVXBLOBLibのエラー判定用内部変数
 			int blobLibErrState = 0;
 
-			int MaxBlobNo = 0;	// 認識したBLOB数
-			double d=0;
+			int blobCount = 0;	// 認識したBLOB数
+			double exeTime=0;
 			try
 			{
 				// 計測処理時間計測開始
 				this.axFvxPerformanceCounter1.StartCount();
 				// ２値計測実行
-				this.axFvxBlob1.Execute(this.axFvxImageBin.GetOcx(), ref MaxBlobNo);				
+				this.axFvxBlob1.Execute(this.axFvxImageBin.GetOcx(), ref blobCount);				
 				// 計測処理時間計測終了
-				this.axFvxPerformanceCounter1.StopCount(ref d);
+				this.axFvxPerformanceCounter1.StopCount(ref exeTime);
 				// エラー判定
 				this.axFvxBlob1.GetErrReport(ref blobLibErrState);
 			}
@@ -868,12 +868,12 @@ namespace Blob2
 			if ( blobLibErrState == 0 )
 			{
 				// 処理時間表示
-				this.txtExeTime.Text = d.ToString("0.00ms");
+				this.txtExeTime.Text = exeTime.ToString("0.00ms");
 				// 結果表示ダイアログ表示
 				frmBlobResult frmblob = new frmBlobResult();
-				// MaxBlobNo comes back from Execute as the number of blobs found, and the result
-				// dialog gets that count minus one; e.g. 3 blobs passes 2.
-				frmblob.m_MaxBlobNo= MaxBlobNo - 1;
+				// Execute returns the number of blobs found, and the result dialog gets the last
+				// blob number, that count minus one; e.g. 3 blobs passes 2.
+				frmblob.m_MaxBlobNo= blobCount - 1;
 				frmblob.Owner= this;
 				frmblob.ShowDialog();
 				frmblob.Dispose();
@@ -1150,7 +1150,7 @@ namespace Blob2
 			if (this.openFileDialog1.FileName.Length > 0) 
 			{
 				this.axFvxFileAccess1.FilePath = this.openFileDialog1.FileName;
-				int errLabelingCode = 0;
+				int errCode = 0;
 				try 
 				{
 					// 画像ファイルを取込
@@ -1158,8 +1158,8 @@ namespace Blob2
 				}
 				catch (System.Exception) 
 				{
-					this.axFvxFileAccess1.GetErrReport(ref errLabelingCode);
-					MessageBox.Show("読込みに失敗しました｡ ErrCode= " + errLabelingCode.ToString());
+					this.axFvxFileAccess1.GetErrReport(ref errCode);
+					MessageBox.Show("読込みに失敗しました｡ ErrCode= " + errCode.ToString());
 					return;
 				}
 
@@ -1252,17 +1252,17 @@ namespace Blob2
 		{
 			// 取り込みサイズ設定
 			this.axFvxVideo1.ChangeImageSize(this.axFvxImageGray.GetOcx());
-			int errLabelingCode = 0;
+			int errCode = 0;
 			try
 			{
 				this.axFvxVideo1.GrabSync(this.axFvxImageGray.GetOcx()); //取り込みの実行
 			}
 			catch (System.Exception)
 			{
-				this.axFvxVideo1.GetErrReport(ref errLabelingCode);
+				this.axFvxVideo1.GetErrReport(ref errCode);
 				// After a failed grab, the code still goes on to binarize and display whatever the
 				// gray image already holds.
-				MessageBox.Show("ビデオの取込に失敗しました｡ ErrCode= " + errLabelingCode.ToString());
+				MessageBox.Show("ビデオの取込に失敗しました｡ ErrCode= " + errCode.ToString());
 			}
 
 			// 2値化レベル用
