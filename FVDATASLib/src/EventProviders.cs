@@ -48,9 +48,8 @@ namespace FVDATASLib
             // not when the provider is built. If the container has no connection point for this
             // IID, the COM failure surfaces as a COMException here.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            // The cast is an identity cast, since pICP already has the connection point type. The
-            // field only becomes non-null after a successful lookup.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            // The field only becomes non-null after a successful lookup.
+            m_ConnectionPoint = pICP;
             // The list is created only after the lookup succeeds. If FindConnectionPoint throws,
             // m_aEventSinkHelpers stays as it was, and m_ConnectionPoint stays unassigned.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -138,7 +137,7 @@ namespace FVDATASLib
             // If the container does not expose the count event connection point, this throws a
             // COMException. The helper list is then left uncreated.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -213,7 +212,7 @@ namespace FVDATASLib
             // The lookup fails with a COMException when no edge info event connection point
             // exists. The list below is then never created.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -285,7 +284,7 @@ namespace FVDATASLib
             // A missing connection point throws at this call, before m_ConnectionPoint or the list
             // is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -355,7 +354,7 @@ namespace FVDATASLib
             // The lookup for the line group events may throw a COMException. The fields below stay
             // unassigned if it does.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -425,7 +424,7 @@ namespace FVDATASLib
             // If the container lacks the rectangle event connection point, this throws and the
             // sink list is not created.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -493,7 +492,7 @@ namespace FVDATASLib
                         123});
             // A missing search result connection point raises a COMException here.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -562,7 +561,7 @@ namespace FVDATASLib
                         187});
             // The lookup for the count group events throws when the IID is not exposed.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -630,7 +629,7 @@ namespace FVDATASLib
             // The edge result group lookup follows the same rule: it throws if the container has
             // no matching point.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -697,7 +696,7 @@ namespace FVDATASLib
                         77});
             // The edge info group lookup also throws before any field below is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -764,7 +763,7 @@ namespace FVDATASLib
                         218});
             // The ellipse group lookup throws a COMException if the point is absent.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -832,7 +831,7 @@ namespace FVDATASLib
             // The Hough result lookup throws if the container does not expose this event
             // interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
