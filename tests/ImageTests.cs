@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using AxFVXCOMFILEACCESSLib;
 using AxFVXCOMIMAGELib;
+using AxFVXCOMVIDEOLib;
 using Xunit;
 
 namespace Blob2.Tests
@@ -66,7 +68,7 @@ namespace Blob2.Tests
 			main = Ui.StartWithoutCamera();
 			File.WriteAllText(Ui.TempPath("broken.bmp"), "BM but not a picture");
 			Modals modals = Ui.LoadImage(main, Ui.TempPath("broken.bmp"), Modals.Close(DialogResult.OK));
-			Assert.Equal("読込みに失敗しました｡ ErrCode= 2001", modals.Texts[1]);
+			Assert.Equal("読込みに失敗しました｡ ErrCode= " + AxFvxFileAccess.ERR_READ, modals.Texts[1]);
 			Assert.Empty(Image("axFvxImageGray").Pixels);
 			main.Close();
 		}
@@ -107,7 +109,7 @@ namespace Blob2.Tests
 			main = Ui.StartWithoutCamera();
 			Ui.Get<SaveFileDialog>(main, "saveFileDialog1").FileName = Ui.TempPath("no/such/folder/saved.bmp");
 			Modals modals = Ui.Call(main, "btnSaveImage_Click", Modals.Fill(), Modals.Close(DialogResult.OK));
-			Assert.Equal("保存に失敗しました。　ErrCode= 2002", modals.Texts[1]);
+			Assert.Equal("保存に失敗しました。　ErrCode= " + AxFvxFileAccess.ERR_WRITE, modals.Texts[1]);
 			main.Close();
 		}
 
@@ -158,7 +160,7 @@ namespace Blob2.Tests
 			File.Delete(picture);
 			Image("axFvxImageBin").ClearImage();
 			modals = Ui.Call(main, "btnGrab_Click", Modals.Close(DialogResult.OK));
-			Assert.Equal("ビデオの取込に失敗しました｡ ErrCode= 4003", modals.Texts[0]);
+			Assert.Equal("ビデオの取込に失敗しました｡ ErrCode= " + AxFvxVideo.ERR_GRAB, modals.Texts[0]);
 			Assert.Equal(150, Image("axFvxImageGray").Pixels[0]);
 			Assert.Equal(1, Image("axFvxImageBin").Pixels[0]);
 			main.Close();
